@@ -146,6 +146,12 @@ namespace Interop.NxWitness_3025
         [DispId(74)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string resourceListXml();
+        public virtual extern event IAxNxWitnessEvents_destroyed_1EventHandler destroyed_1;
+        public virtual extern event IAxNxWitnessEvents_objectNameChangedEventHandler objectNameChanged;
+        public virtual extern event IAxNxWitnessEvents_windowTitleChangedEventHandler windowTitleChanged;
+        public virtual extern event IAxNxWitnessEvents_windowIconTextChangedEventHandler windowIconTextChanged;
+        public virtual extern event IAxNxWitnessEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
+        public virtual extern event IAxNxWitnessEvents_connectionProcessedEventHandler connectionProcessed;
     }
 
     /// <summary>
