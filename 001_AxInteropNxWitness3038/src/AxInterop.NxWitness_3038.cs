@@ -1090,11 +1090,14 @@ namespace AxInterop.NxWitness_3038 {
 		/// <summary>
 		/// Called by the event multicaster when the component reports destruction. It forwards to
 		/// the subscribers of destroyed_1, and with none subscribed it does nothing.
+		/// Each Raise method reads its field once, so a handler removed on another thread after
+		/// the check cannot leave a null delegate to call.
 		/// </summary>
 		internal void RaiseOndestroyed_1(object sender, EventArgs e)
 		{
-			if ((this.destroyed_1Event != null)) {
-				this.destroyed_1Event(sender, e);
+			EventHandler handler = this.destroyed_1Event;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
 
@@ -1104,8 +1107,9 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnobjectNameChanged(object sender, IAxNxWitnessEvents_objectNameChangedEvent e)
 		{
-			if ((this.objectNameChangedEvent != null)) {
-				this.objectNameChangedEvent(sender, e);
+			IAxNxWitnessEvents_objectNameChangedEventHandler handler = this.objectNameChangedEvent;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
 
@@ -1114,8 +1118,9 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnwindowTitleChanged(object sender, IAxNxWitnessEvents_windowTitleChangedEvent e)
 		{
-			if ((this.windowTitleChangedEvent != null)) {
-				this.windowTitleChangedEvent(sender, e);
+			IAxNxWitnessEvents_windowTitleChangedEventHandler handler = this.windowTitleChangedEvent;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
 
@@ -1124,8 +1129,9 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnwindowIconTextChanged(object sender, IAxNxWitnessEvents_windowIconTextChangedEvent e)
 		{
-			if ((this.windowIconTextChangedEvent != null)) {
-				this.windowIconTextChangedEvent(sender, e);
+			IAxNxWitnessEvents_windowIconTextChangedEventHandler handler = this.windowIconTextChangedEvent;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
 
@@ -1135,8 +1141,9 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOncustomContextMenuRequested(object sender, IAxNxWitnessEvents_customContextMenuRequestedEvent e)
 		{
-			if ((this.customContextMenuRequestedEvent != null)) {
-				this.customContextMenuRequestedEvent(sender, e);
+			IAxNxWitnessEvents_customContextMenuRequestedEventHandler handler = this.customContextMenuRequestedEvent;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
 
@@ -1146,8 +1153,9 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnconnectionProcessed(object sender, IAxNxWitnessEvents_connectionProcessedEvent e)
 		{
-			if ((this.connectionProcessedEvent != null)) {
-				this.connectionProcessedEvent(sender, e);
+			IAxNxWitnessEvents_connectionProcessedEventHandler handler = this.connectionProcessedEvent;
+			if ((handler != null)) {
+				handler(sender, e);
 			}
 		}
     }

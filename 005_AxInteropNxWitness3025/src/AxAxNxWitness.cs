@@ -322,38 +322,44 @@ namespace AxInterop.NxWitness_3025 {
         }
         
         internal void RaiseOndestroyed_1(object sender, System.EventArgs e) {
-            if ((this.destroyed_1 != null)) {
-                this.destroyed_1(sender, e);
+            System.EventHandler handler = this.destroyed_1;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnobjectNameChanged(object sender, IAxNxWitnessEvents_objectNameChangedEvent e) {
-            if ((this.objectNameChanged != null)) {
-                this.objectNameChanged(sender, e);
+            IAxNxWitnessEvents_objectNameChangedEventHandler handler = this.objectNameChanged;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnwindowTitleChanged(object sender, IAxNxWitnessEvents_windowTitleChangedEvent e) {
-            if ((this.windowTitleChanged != null)) {
-                this.windowTitleChanged(sender, e);
+            IAxNxWitnessEvents_windowTitleChangedEventHandler handler = this.windowTitleChanged;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnwindowIconTextChanged(object sender, IAxNxWitnessEvents_windowIconTextChangedEvent e) {
-            if ((this.windowIconTextChanged != null)) {
-                this.windowIconTextChanged(sender, e);
+            IAxNxWitnessEvents_windowIconTextChangedEventHandler handler = this.windowIconTextChanged;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOncustomContextMenuRequested(object sender, IAxNxWitnessEvents_customContextMenuRequestedEvent e) {
-            if ((this.customContextMenuRequested != null)) {
-                this.customContextMenuRequested(sender, e);
+            IAxNxWitnessEvents_customContextMenuRequestedEventHandler handler = this.customContextMenuRequested;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         internal void RaiseOnconnectionProcessed(object sender, IAxNxWitnessEvents_connectionProcessedEvent e) {
-            if ((this.connectionProcessed != null)) {
-                this.connectionProcessed(sender, e);
+            IAxNxWitnessEvents_connectionProcessedEventHandler handler = this.connectionProcessed;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
     }
