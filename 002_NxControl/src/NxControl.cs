@@ -7,12 +7,12 @@ namespace NxControl
         public NxControl()
         {
             // Relays the control's connection events through connectProcessed.
-            this.connectionProcessed += new AxInterop.NxWitness_3025.IAxNxWitnessEvents_connectionProcessedEventHandler(axNxWitness1_connectedProcessed);
+            this.connectionProcessed += new AxInterop.NxWitness_3025.IAxNxWitnessEvents_connectionProcessedEventHandler(NxControl_connectionProcessed);
         }
 
         public event NxInterface.ConnectionProcessedEventHandler connectProcessed;
 
-        private void axNxWitness1_connectedProcessed(object sender, AxInterop.NxWitness_3025.IAxNxWitnessEvents_connectionProcessedEvent e)
+        private void NxControl_connectionProcessed(object sender, AxInterop.NxWitness_3025.IAxNxWitnessEvents_connectionProcessedEvent e)
         {
             // Copying the event to a local keeps a subscriber that unsubscribes on another thread
             // from making it null between the check and the call.

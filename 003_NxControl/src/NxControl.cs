@@ -13,11 +13,11 @@ namespace NxControl
 	{
         public NxControl()
         {
-            connectionProcessed += new AxInterop.NxWitness_3038.IAxNxWitnessEvents_connectionProcessedEventHandler(this.axNxWitness1_connectedProcessed);
+            connectionProcessed += new AxInterop.NxWitness_3038.IAxNxWitnessEvents_connectionProcessedEventHandler(this.NxControl_connectionProcessed);
         }
 
         public event NxInterface.ConnectionProcessedEventHandler connectProcessed;
-        private void axNxWitness1_connectedProcessed(object sender, AxInterop.NxWitness_3038.IAxNxWitnessEvents_connectionProcessedEvent e)
+        private void NxControl_connectionProcessed(object sender, AxInterop.NxWitness_3038.IAxNxWitnessEvents_connectionProcessedEvent e)
         {
             // Copying the event to a local first means a subscriber removed on another thread
             // between the null check and the call cannot leave a null handler to invoke.
