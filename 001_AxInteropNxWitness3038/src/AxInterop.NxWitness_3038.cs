@@ -242,7 +242,7 @@ namespace AxInterop.NxWitness_3038 {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ctlfont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.font)));
+                return System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.font);
             }
             set {
                 if ((this.ocx == null)) {
@@ -750,8 +750,7 @@ namespace AxInterop.NxWitness_3038 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("resourceListXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.resourceListXml();
-            return retVal;
+            return this.ocx.resourceListXml();
         }
         
         /// <summary>
@@ -829,8 +828,7 @@ namespace AxInterop.NxWitness_3038 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("close", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.close();
-            return retVal;
+            return this.ocx.close();
         }
         
         public virtual void raise() {
@@ -869,7 +867,7 @@ namespace AxInterop.NxWitness_3038 {
 
             // Converts the OLE picture to a managed Image through AxHost's helper. The caller owns
             // the returned Image and should dispose it.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(p)));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(p);
         }
 
         /// <summary>
@@ -883,7 +881,7 @@ namespace AxInterop.NxWitness_3038 {
             stdole.IPictureDisp p = this.ocx.grab(p_rectangle);
             // The caller owns the returned Image. The same conversion is used as in the
             // parameterless overload.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(p)));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(p);
         }
         
         /// <summary>
@@ -957,26 +955,21 @@ namespace AxInterop.NxWitness_3038 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("minimalSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to double leaves the value unchanged whatever numeric type the component
-            // returns.
-            double retVal = ((double)(this.ocx.minimalSpeed()));
-            return retVal;
+            return this.ocx.minimalSpeed();
         }
         
         public virtual double maximalSpeed() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("maximalSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.maximalSpeed()));
-            return retVal;
+            return this.ocx.maximalSpeed();
         }
         
         public virtual double speed() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("speed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.speed()));
-            return retVal;
+            return this.ocx.speed();
         }
         
         public virtual void setSpeed(double p_speed) {
@@ -994,8 +987,7 @@ namespace AxInterop.NxWitness_3038 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("currentTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            decimal retVal = this.ocx.currentTime();
-            return retVal;
+            return this.ocx.currentTime();
         }
         
         public virtual void setCurrentTime(decimal p_time) {

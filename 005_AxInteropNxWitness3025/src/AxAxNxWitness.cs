@@ -111,8 +111,7 @@ namespace AxInterop.NxWitness_3025 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("close", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.close();
-            return retVal;
+            return this.ocx.close();
         }
         
         public virtual void raise() {
@@ -134,7 +133,7 @@ namespace AxInterop.NxWitness_3025 {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("grab", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             stdole.IPictureDisp p = this.ocx.grab(p_rectangle);
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(p)));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(p);
         }
         
         public virtual void initialize() {
@@ -197,24 +196,21 @@ namespace AxInterop.NxWitness_3025 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("minimalSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.minimalSpeed();
-            return retVal;
+            return this.ocx.minimalSpeed();
         }
         
         public virtual double maximalSpeed() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("maximalSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.maximalSpeed();
-            return retVal;
+            return this.ocx.maximalSpeed();
         }
         
         public virtual double speed() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("speed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.speed();
-            return retVal;
+            return this.ocx.speed();
         }
         
         public virtual void setSpeed(double p_speed) {
@@ -228,8 +224,7 @@ namespace AxInterop.NxWitness_3025 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("currentTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            decimal retVal = this.ocx.currentTime();
-            return retVal;
+            return this.ocx.currentTime();
         }
         
         public virtual void setCurrentTime(decimal p_time) {
@@ -292,8 +287,7 @@ namespace AxInterop.NxWitness_3025 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("resourceListXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.resourceListXml();
-            return retVal;
+            return this.ocx.resourceListXml();
         }
         
         protected override void CreateSink() {
