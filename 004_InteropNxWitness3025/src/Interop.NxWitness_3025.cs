@@ -193,29 +193,29 @@ namespace Interop.NxWitness_3025
             }
         }
 
-        public void objectNameChanged(string a)
+        public void objectNameChanged(string p_objectName)
         {
             if (m_objectNameChangedDelegate != null)
             {
-                m_objectNameChangedDelegate(a);
+                m_objectNameChangedDelegate(p_objectName);
                 return;
             }
         }
 
-        public void windowTitleChanged(string a)
+        public void windowTitleChanged(string p_title)
         {
             if (m_windowTitleChangedDelegate != null)
             {
-                m_windowTitleChangedDelegate(a);
+                m_windowTitleChangedDelegate(p_title);
                 return;
             }
         }
 
-        public void windowIconTextChanged(string a)
+        public void windowIconTextChanged(string p_iconText)
         {
             if (m_windowIconTextChangedDelegate != null)
             {
-                m_windowIconTextChangedDelegate(a);
+                m_windowIconTextChangedDelegate(p_iconText);
                 return;
             }
         }
@@ -223,11 +223,11 @@ namespace Interop.NxWitness_3025
         /// <summary>
         /// The QPoint is passed on unchanged; its layout is set by the event interface.
         /// </summary>
-        public void customContextMenuRequested(QPoint a)
+        public void customContextMenuRequested(QPoint p_pos)
         {
             if (m_customContextMenuRequestedDelegate != null)
             {
-                m_customContextMenuRequestedDelegate(a);
+                m_customContextMenuRequestedDelegate(p_pos);
                 return;
             }
         }
@@ -235,11 +235,11 @@ namespace Interop.NxWitness_3025
         /// <summary>
         /// The connection result is passed through as-is.
         /// </summary>
-        public void connectionProcessed(int a, string b)
+        public void connectionProcessed(int p_status, string p_message)
         {
             if (m_connectionProcessedDelegate != null)
             {
-                m_connectionProcessedDelegate(a, b);
+                m_connectionProcessedDelegate(p_status, p_message);
                 return;
             }
         }
