@@ -286,7 +286,7 @@ namespace Interop.NxWitness_3025
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // This guid must be the interface id of the event interface that the sinks implement,
             // or FindConnectionPoint finds no point.
-            Guid guid = new Guid(new byte[16] { 236, 170, 32, 242, 158, 174, 113, 71, 147, 151, 9, 246, 240, 12, 59, 137 });
+            Guid guid = typeof(IAxNxWitnessEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
