@@ -635,8 +635,9 @@ namespace Interop.NxWitness_3025
         }
 
         /// <summary>
-        /// GC.SuppressFinalize runs after the teardown, so an object that has been disposed is not
-        /// torn down a second time by the finalizer.
+        /// The teardown is Finalize(), an ordinary method here and not a finalizer, so the garbage
+        /// collector never runs it: only Dispose tears the provider down, and GC.SuppressFinalize
+        /// has no finalizer to suppress.
         /// </summary>
         public void Dispose()
         {
