@@ -33,22 +33,6 @@ namespace AxInterop.NxWitness_3038 {
         /// </summary>
         private  System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-		/// <summary>
-		/// Backing delegate fields for the public events. They are changed only through the
-		/// interlocked add and remove accessors.
-		/// </summary>
-		private EventHandler destroyed_1Event;
-
-		private IAxNxWitnessEvents_objectNameChangedEventHandler objectNameChangedEvent;
-
-		private IAxNxWitnessEvents_windowTitleChangedEventHandler windowTitleChangedEvent;
-
-		private IAxNxWitnessEvents_windowIconTextChangedEventHandler windowIconTextChangedEvent;
-
-		private IAxNxWitnessEvents_customContextMenuRequestedEventHandler customContextMenuRequestedEvent;
-
-		private IAxNxWitnessEvents_connectionProcessedEventHandler connectionProcessedEvent;
-
         /// <summary>
         /// The class ID passed to AxHost must match the ClsidAttribute on the class. The component
         /// is created from this ID when the control's handle is made, so it has to be registered on
@@ -580,142 +564,17 @@ namespace AxInterop.NxWitness_3038 {
             }
         }
 
-        /// <summary>
-        /// Each custom accessor updates its delegate field with a compare-and-swap loop. Concurrent
-        /// add or remove calls then never lose a handler: if another thread changed the field
-        /// between the read and the exchange, CompareExchange returns the newer value and the loop
-        /// retries with it.
-        /// </summary>
-        public event System.EventHandler destroyed_1 {
-            add {
-                System.EventHandler current = this.destroyed_1Event;
-                System.EventHandler previous;
-                do {
-                    previous = current;
-                    // Delegate.Combine with a null previous value returns value itself, so the
-                    // first subscription needs no special case.
-                    System.EventHandler combined = ((System.EventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyed_1Event, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                System.EventHandler current = this.destroyed_1Event;
-                System.EventHandler previous;
-                do {
-                    previous = current;
-                    // Delegate.Remove of a handler that is not subscribed returns the list
-                    // unchanged. Removing the last handler yields null, which the Raise methods
-                    // treat as having no subscribers.
-                    System.EventHandler removed = ((System.EventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyed_1Event, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
-
-        public event IAxNxWitnessEvents_objectNameChangedEventHandler objectNameChanged {
-            add {
-                IAxNxWitnessEvents_objectNameChangedEventHandler current = this.objectNameChangedEvent;
-                IAxNxWitnessEvents_objectNameChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_objectNameChangedEventHandler combined = ((IAxNxWitnessEvents_objectNameChangedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.objectNameChangedEvent, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                IAxNxWitnessEvents_objectNameChangedEventHandler current = this.objectNameChangedEvent;
-                IAxNxWitnessEvents_objectNameChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_objectNameChangedEventHandler removed = ((IAxNxWitnessEvents_objectNameChangedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.objectNameChangedEvent, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
-
-        public event IAxNxWitnessEvents_windowTitleChangedEventHandler windowTitleChanged {
-            add {
-                IAxNxWitnessEvents_windowTitleChangedEventHandler current = this.windowTitleChangedEvent;
-                IAxNxWitnessEvents_windowTitleChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_windowTitleChangedEventHandler combined = ((IAxNxWitnessEvents_windowTitleChangedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.windowTitleChangedEvent, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                IAxNxWitnessEvents_windowTitleChangedEventHandler current = this.windowTitleChangedEvent;
-                IAxNxWitnessEvents_windowTitleChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_windowTitleChangedEventHandler removed = ((IAxNxWitnessEvents_windowTitleChangedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.windowTitleChangedEvent, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
-
-        public event IAxNxWitnessEvents_windowIconTextChangedEventHandler windowIconTextChanged {
-            add {
-                IAxNxWitnessEvents_windowIconTextChangedEventHandler current = this.windowIconTextChangedEvent;
-                IAxNxWitnessEvents_windowIconTextChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_windowIconTextChangedEventHandler combined = ((IAxNxWitnessEvents_windowIconTextChangedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.windowIconTextChangedEvent, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                IAxNxWitnessEvents_windowIconTextChangedEventHandler current = this.windowIconTextChangedEvent;
-                IAxNxWitnessEvents_windowIconTextChangedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_windowIconTextChangedEventHandler removed = ((IAxNxWitnessEvents_windowIconTextChangedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.windowIconTextChangedEvent, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
-
-        public event IAxNxWitnessEvents_customContextMenuRequestedEventHandler customContextMenuRequested {
-            add {
-                IAxNxWitnessEvents_customContextMenuRequestedEventHandler current = this.customContextMenuRequestedEvent;
-                IAxNxWitnessEvents_customContextMenuRequestedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_customContextMenuRequestedEventHandler combined = ((IAxNxWitnessEvents_customContextMenuRequestedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.customContextMenuRequestedEvent, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                IAxNxWitnessEvents_customContextMenuRequestedEventHandler current = this.customContextMenuRequestedEvent;
-                IAxNxWitnessEvents_customContextMenuRequestedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_customContextMenuRequestedEventHandler removed = ((IAxNxWitnessEvents_customContextMenuRequestedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.customContextMenuRequestedEvent, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
-
-        public event IAxNxWitnessEvents_connectionProcessedEventHandler connectionProcessed {
-            add {
-                IAxNxWitnessEvents_connectionProcessedEventHandler current = this.connectionProcessedEvent;
-                IAxNxWitnessEvents_connectionProcessedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_connectionProcessedEventHandler combined = ((IAxNxWitnessEvents_connectionProcessedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.connectionProcessedEvent, combined, previous);
-                } while (((object)current != (object)previous));
-            }
-            remove {
-                IAxNxWitnessEvents_connectionProcessedEventHandler current = this.connectionProcessedEvent;
-                IAxNxWitnessEvents_connectionProcessedEventHandler previous;
-                do {
-                    previous = current;
-                    IAxNxWitnessEvents_connectionProcessedEventHandler removed = ((IAxNxWitnessEvents_connectionProcessedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.connectionProcessedEvent, removed, previous);
-                } while (((object)current != (object)previous));
-            }
-        }
+        public event System.EventHandler destroyed_1;
+        
+        public event IAxNxWitnessEvents_objectNameChangedEventHandler objectNameChanged;
+        
+        public event IAxNxWitnessEvents_windowTitleChangedEventHandler windowTitleChanged;
+        
+        public event IAxNxWitnessEvents_windowIconTextChangedEventHandler windowIconTextChanged;
+        
+        public event IAxNxWitnessEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
+        
+        public event IAxNxWitnessEvents_connectionProcessedEventHandler connectionProcessed;
         
         /// <summary>
         /// p_uniqueId identifies an item in the current layout. The string is passed as given, and
@@ -1087,7 +946,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOndestroyed_1(object sender, EventArgs e)
 		{
-			EventHandler handler = this.destroyed_1Event;
+			EventHandler handler = this.destroyed_1;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
@@ -1099,7 +958,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnobjectNameChanged(object sender, IAxNxWitnessEvents_objectNameChangedEvent e)
 		{
-			IAxNxWitnessEvents_objectNameChangedEventHandler handler = this.objectNameChangedEvent;
+			IAxNxWitnessEvents_objectNameChangedEventHandler handler = this.objectNameChanged;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
@@ -1110,7 +969,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnwindowTitleChanged(object sender, IAxNxWitnessEvents_windowTitleChangedEvent e)
 		{
-			IAxNxWitnessEvents_windowTitleChangedEventHandler handler = this.windowTitleChangedEvent;
+			IAxNxWitnessEvents_windowTitleChangedEventHandler handler = this.windowTitleChanged;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
@@ -1121,7 +980,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnwindowIconTextChanged(object sender, IAxNxWitnessEvents_windowIconTextChangedEvent e)
 		{
-			IAxNxWitnessEvents_windowIconTextChangedEventHandler handler = this.windowIconTextChangedEvent;
+			IAxNxWitnessEvents_windowIconTextChangedEventHandler handler = this.windowIconTextChanged;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
@@ -1133,7 +992,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOncustomContextMenuRequested(object sender, IAxNxWitnessEvents_customContextMenuRequestedEvent e)
 		{
-			IAxNxWitnessEvents_customContextMenuRequestedEventHandler handler = this.customContextMenuRequestedEvent;
+			IAxNxWitnessEvents_customContextMenuRequestedEventHandler handler = this.customContextMenuRequested;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
@@ -1145,7 +1004,7 @@ namespace AxInterop.NxWitness_3038 {
 		/// </summary>
 		internal void RaiseOnconnectionProcessed(object sender, IAxNxWitnessEvents_connectionProcessedEvent e)
 		{
-			IAxNxWitnessEvents_connectionProcessedEventHandler handler = this.connectionProcessedEvent;
+			IAxNxWitnessEvents_connectionProcessedEventHandler handler = this.connectionProcessed;
 			if ((handler != null)) {
 				handler(sender, e);
 			}
